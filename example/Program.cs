@@ -13,7 +13,7 @@ public static class Program {
         sleigh.SendMessage("Start");
         Time.deltaTime = 0.015625f;
         for (int frame = 0; frame < 64; frame++) sleigh.SendMessage("Update");
-        var line = "Skin " + change_skin.renderer.material.texture?.name;
+        var line = "Skin " + change_skin.renderer.material.mainTexture?.name;
         foreach (var name in met) {
             var other = new Collider { gameObject = new() { name = name } };
             sleigh.OnTriggerEnter(other);

@@ -20,31 +20,31 @@ public class Change_skin : MonoBehaviour {
         skin=saves.skins;
         if (skin==1)
         {
-            transform.renderer.material.SetTexture (0,Netherlands);
+            transform.renderer.material.mainTexture=Netherlands;
         }
         if (skin==2)
         {
-            transform.renderer.material.SetTexture (0,Brazil);
+            transform.renderer.material.mainTexture=Brazil;
         }
         if (skin==3)
         {
-            transform.renderer.material.SetTexture (0,Germany);
+            transform.renderer.material.mainTexture=Germany;
         }
         if (skin==4)
         {
-            transform.renderer.material.SetTexture (0,Greece);
+            transform.renderer.material.mainTexture=Greece;
         }
         if (skin==5)
         {
-            transform.renderer.material.SetTexture (0,Spain);
+            transform.renderer.material.mainTexture=Spain;
         }
         if (skin==6)
         {
-            transform.renderer.material.SetTexture (0,USA);
+            transform.renderer.material.mainTexture=USA;
         }
         if (skin==7)
         {
-            transform.renderer.material.SetTexture (0,Jamaica);
+            transform.renderer.material.mainTexture=Jamaica;
         }
     }
 

@@ -28,8 +28,5 @@ public class Rigidbody {
 }
 public static class Time { public static float deltaTime; }
 public class Renderer { public Material material = new(); }
-public class Material {
-    public Texture texture;
-    public void SetTexture(int nameID, Texture value) => texture = value;
-}
+public class Material { public Texture mainTexture; }
 public class Texture { public string name; }
